@@ -22,9 +22,12 @@ for (int i = 0; i < renderers.Length; i++)
     renderers[i] = new Renderer { sharedMaterials = new[] { new Material { shader = new Shader("Custom/Tree") } } };
 var replacer = new ShaderReplacer();
 typeof(ShaderReplacer).GetField("renderers", Hidden).SetValue(replacer, renderers);
-Console.WriteLine("Before: " + string.Join(", ", Array.ConvertAll(renderers, r => Describe(r.sharedMaterials[0].shader))));
+PrintShaders("Before: ");
 typeof(ShaderReplacer).GetMethod("OnEnable", Hidden).Invoke(replacer, null);
-Console.WriteLine("After:  " + string.Join(", ", Array.ConvertAll(renderers, r => Describe(r.sharedMaterials[0].shader))));
+PrintShaders("After:  ");
+
+void PrintShaders(string label) =>
+    Console.WriteLine(label + string.Join(", ", Array.ConvertAll(renderers, r => Describe(r.sharedMaterials[0].shader))));
 
 static string Describe(Shader shader) =>
     shader == null ? "none" : shader.name + (shader == Shader.Find(shader.name) ? " (loaded)" : " (from the bundle)");
