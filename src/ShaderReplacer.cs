@@ -9,7 +9,7 @@ public class ShaderReplacer : MonoBehaviour
 {
     /// <summary>
     /// Each entry's shared materials are changed in place, so every other renderer using those
-    /// materials changes too. A null entry in this array throws inside OnEnable.
+    /// materials changes too. Empty entries in this array, and empty material slots, are skipped.
     /// </summary>
     [Tooltip("Use this Field For Normal Renderers")]
     [SerializeField]internal Renderer[] renderers = new Renderer[0];
@@ -26,16 +26,21 @@ public class ShaderReplacer : MonoBehaviour
         // Loop through the renderers and change the shader of their shared material
         foreach (Renderer r in renderers)
         {
+            if (r == null) continue;
+
             // Loop through the Shared Materials
             foreach (Material m in r.sharedMaterials)
             {
+                if (m == null) continue;
+
                 // Cache a string of the shader name
                 string shaderName = m.shader.name;
 
                 // Use the Shader.Find to get the Shader in the LoadedAssets of the Game
-                m.shader = Shader.Find(shaderName);
+                Shader shader = Shader.Find(shaderName);
+                if (shader != null) m.shader = shader;
 
-                /* Note: This will Fail if you For example use URP/Lit Shader on HQ in Builtin
+                /* Note: This finds nothing, and the material keeps its shader, if you For example use URP/Lit Shader on HQ in Builtin
                      * And also if the Shader isn't "IncludedInBuild"
                    */
             }

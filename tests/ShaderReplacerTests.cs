@@ -29,13 +29,28 @@ public class ShaderReplacerTests
     }
 
     [Fact]
-    public void AShaderNameThatIsNotLoadedEndsWithWhatFindGives()
+    public void AShaderNameThatIsNotLoadedKeepsItsShader()
     {
         var renderer = RendererWith("Test/NotLoaded");
+        var shader = renderer.sharedMaterials[0].shader;
 
         Enable(new[] { renderer });
 
-        Assert.Null(renderer.sharedMaterials[0].shader);
+        Assert.Same(shader, renderer.sharedMaterials[0].shader);
+    }
+
+    [Fact]
+    public void EmptySlotsAreSkippedAndTheRestTakeTheLoadedShader()
+    {
+        var loaded = new Shader("Test/Slots");
+        Shader.Load(loaded);
+        var material = new Material { shader = new Shader("Test/Slots") };
+        var last = RendererWith("Test/Slots");
+
+        Enable(new[] { new Renderer { sharedMaterials = new[] { null, material } }, null, last });
+
+        Assert.Same(loaded, material.shader);
+        Assert.Same(loaded, last.sharedMaterials[0].shader);
     }
 
     [Fact]
