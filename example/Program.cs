@@ -30,4 +30,4 @@ void PrintShaders(string label) =>
     Console.WriteLine(label + string.Join(", ", Array.ConvertAll(renderers, r => Describe(r.sharedMaterials[0].shader))));
 
 static string Describe(Shader shader) =>
-    shader == null ? "none" : shader.name + (shader == Shader.Find(shader.name) ? " (loaded)" : " (from the bundle)");
+    shader.name + (shader == Shader.Find(shader.name) ? " (loaded)" : " (from the bundle)");
