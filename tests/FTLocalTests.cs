@@ -32,7 +32,7 @@ public class FTLocalTests
         foreach (var pair in chosen)
         {
             FTLocal.init(pair.Key, null);
-            Assert.Same(AccessTools.Field(typeof(FTLocal), pair.Value).GetValue(null), FTLocal.t);
+            Assert.Same(AccessTools.Field(typeof(FTLocal), pair.Value).GetValue(null), FTLocal.table);
         }
     }
 }

@@ -25,25 +25,25 @@ namespace FruitTrees
         /// The table chosen for the current language. UpdateDictinary reads it, so it is null until
         /// init runs.
         /// </summary>
-        public static Dictionary<string, string> t;
+        public static Dictionary<string, string> table;
 
         /// <summary>
         /// Any language name other than "Russian", "English" or "Turkish" gets the german table.
         /// The match is an exact, case-sensitive string comparison, so "english" also gets the
         /// german table.
         /// </summary>
-        public static void init(string lang, Localization l)
+        public static void init(string lang, Localization localization)
         {
 
             // This must be set before UpdateDictinary runs, because every AddWord call invokes the
             // method on this instance.
-            lcl = l;
+            lcl = localization;
             // This stores a reference to the shared static table, not a copy, so anything written
-            // through t changes that table for every later init.
-            if (lang == "Russian") {t = russian;}
-            else if (lang == "English"){t = english;}
-            else if (lang == "Turkish"){t = turkish;}
-            else {t = german;}
+            // through table changes the shared table for every later init.
+            if (lang == "Russian") {table = russian;}
+            else if (lang == "English"){table = english;}
+            else if (lang == "Turkish"){table = turkish;}
+            else {table = german;}
             
         }
 
@@ -69,7 +69,7 @@ namespace FruitTrees
         public static void UpdateDictinary()
         {
             // Collects the keys that fell back to English. Keys are appended with no separator. If
-            // "item_grapes_ft" is missing from t, the string becomes "Missing
+            // "item_grapes_ft" is missing from table, the string becomes "Missing
             // Words:item_grapes_ft".
             string messg = "Missing Words:";
             // The english table is the master list of keys. Its iteration order decides the order
@@ -78,7 +78,7 @@ namespace FruitTrees
             {
                 // If the selected table is english itself, every key takes this branch and its own
                 // text is used.
-                if(t.ContainsKey(word.Key)) {AddWord(new object[] { word.Key, t[word.Key]});}
+                if(table.ContainsKey(word.Key)) {AddWord(new object[] { word.Key, table[word.Key]});}
                 else {AddWord(new object[] { word.Key, word.Value}); messg += word.Key;}
             }
         }
